@@ -9,8 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// at run time, so visual scripts only find the UnityEngine.Object operators and the closed
     /// StaticFunctionInvoker types that are named in compiled code like this.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// LayoutElement inherits == and != from UnityEngine.Object, so the operands are typed as

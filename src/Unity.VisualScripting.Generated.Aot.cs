@@ -14,7 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// types, so these bodies must never run.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 	[Preserve]
 	public static void UnityEngine_GameObject_Instantiate_0()
