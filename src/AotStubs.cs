@@ -28,14 +28,14 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp2 = temp0 != temp1;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1424325242 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
 			// Passing a null target fits because the operator is static. Naming the full-argument
 			// overload makes ahead-of-time compilation emit code for this exact generic
 			// instantiation, two Objects in and a Boolean out.
-			static_1424325242.Invoke(null, temp0, temp1);
+			invoker.Invoke(null, temp0, temp1);
 			
 			// Overload with fewer parameters
-			static_1424325242.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the truth-test stub, the implicit conversion to bool. It is kept the same way as
@@ -51,13 +51,13 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp4 = (bool)temp3;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> static_1455653207 = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
 			// One argument after the null target matches the two-type-argument invoker declared
 			// above, an Object in and a Boolean out.
-			static_1455653207.Invoke(null, temp3);
+			invoker.Invoke(null, temp3);
 			
 			// Overload with fewer parameters
-			static_1455653207.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the equality stub. Its shape matches the inequality stub, and only the operator
@@ -74,14 +74,14 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp7 = temp5 == temp6;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1093592187 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
 			// The generic arguments are what get compiled ahead of time, so they must stay exactly
 			// the operator's signature. A different type argument here would keep a different
 			// instantiation.
-			static_1093592187.Invoke(null, temp5, temp6);
+			invoker.Invoke(null, temp5, temp6);
 			
 			// Overload with fewer parameters
-			static_1093592187.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This compiles to the same references as the MarkerTrack inequality stub, because the
@@ -95,13 +95,13 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp10 = temp8 != temp9;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1424325242 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
 			// The invoker local shares its name with the other inequality stubs. It is scoped to
 			// this method, so the repeat does not collide.
-			static_1424325242.Invoke(null, temp8, temp9);
+			invoker.Invoke(null, temp8, temp9);
 			
 			// Overload with fewer parameters
-			static_1424325242.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// The SignalEmitter stubs repeat the truth-test, equality and inequality pattern with
@@ -114,11 +114,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp12 = (bool)temp11;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> static_1455653207 = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
-			static_1455653207.Invoke(null, temp11);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
+			invoker.Invoke(null, temp11);
 			
 			// Overload with fewer parameters
-			static_1455653207.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalEmitter_op_Equality()
@@ -128,11 +128,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp15 = temp13 == temp14;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1093592187 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1093592187.Invoke(null, temp13, temp14);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp13, temp14);
 			
 			// Overload with fewer parameters
-			static_1093592187.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalEmitter_op_Inequality()
@@ -142,11 +142,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp18 = temp16 != temp17;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1424325242 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1424325242.Invoke(null, temp16, temp17);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp16, temp17);
 			
 			// Overload with fewer parameters
-			static_1424325242.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// The SignalReceiver stubs keep the same three UnityEngine.Object operators. No member
@@ -159,11 +159,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp20 = (bool)temp19;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> static_1455653207 = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
-			static_1455653207.Invoke(null, temp19);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
+			invoker.Invoke(null, temp19);
 			
 			// Overload with fewer parameters
-			static_1455653207.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalReceiver_op_Equality()
@@ -173,11 +173,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp23 = temp21 == temp22;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1093592187 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1093592187.Invoke(null, temp21, temp22);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp21, temp22);
 			
 			// Overload with fewer parameters
-			static_1093592187.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalReceiver_op_Inequality()
@@ -187,11 +187,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp26 = temp24 != temp25;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1424325242 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1424325242.Invoke(null, temp24, temp25);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp24, temp25);
 			
 			// Overload with fewer parameters
-			static_1424325242.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// The SignalTrack stubs follow the same pattern. Every Implicit stub builds the same
@@ -204,11 +204,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp28 = (bool)temp27;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> static_1455653207 = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
-			static_1455653207.Invoke(null, temp27);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
+			invoker.Invoke(null, temp27);
 			
 			// Overload with fewer parameters
-			static_1455653207.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalTrack_op_Equality()
@@ -218,11 +218,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp31 = temp29 == temp30;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1093592187 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1093592187.Invoke(null, temp29, temp30);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp29, temp30);
 			
 			// Overload with fewer parameters
-			static_1093592187.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalTrack_op_Inequality()
@@ -232,11 +232,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp34 = temp32 != temp33;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1424325242 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1424325242.Invoke(null, temp32, temp33);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp32, temp33);
 			
 			// Overload with fewer parameters
-			static_1424325242.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// The GroupTrack stubs reference the same operators. Their bodies match the SignalTrack
@@ -249,11 +249,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp36 = (bool)temp35;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> static_1455653207 = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
-			static_1455653207.Invoke(null, temp35);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
+			invoker.Invoke(null, temp35);
 			
 			// Overload with fewer parameters
-			static_1455653207.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_GroupTrack_op_Equality()
@@ -263,11 +263,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp39 = temp37 == temp38;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1093592187 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1093592187.Invoke(null, temp37, temp38);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp37, temp38);
 			
 			// Overload with fewer parameters
-			static_1093592187.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_GroupTrack_op_Inequality()
@@ -277,11 +277,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp42 = temp40 != temp41;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1424325242 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1424325242.Invoke(null, temp40, temp41);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp40, temp41);
 			
 			// Overload with fewer parameters
-			static_1424325242.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// The PlayableTrack stubs are the last of the timeline stubs and use the same
@@ -294,11 +294,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp44 = (bool)temp43;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> static_1455653207 = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
-			static_1455653207.Invoke(null, temp43);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
+			invoker.Invoke(null, temp43);
 			
 			// Overload with fewer parameters
-			static_1455653207.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_PlayableTrack_op_Equality()
@@ -308,11 +308,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp47 = temp45 == temp46;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1093592187 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1093592187.Invoke(null, temp45, temp46);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp45, temp46);
 			
 			// Overload with fewer parameters
-			static_1093592187.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_PlayableTrack_op_Inequality()
@@ -322,11 +322,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp50 = temp48 != temp49;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1424325242 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1424325242.Invoke(null, temp48, temp49);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp48, temp49);
 			
 			// Overload with fewer parameters
-			static_1424325242.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// The UI stubs from here on use the same pattern as the timeline stubs, with identical
@@ -340,13 +340,13 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp52 = (bool)temp51;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> static_1455653207 = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
 			// A null argument is still a valid call target for the bool conversion, which treats
 			// null as false. Only the instantiation matters at build time.
-			static_1455653207.Invoke(null, temp51);
+			invoker.Invoke(null, temp51);
 			
 			// Overload with fewer parameters
-			static_1455653207.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_Button_op_Equality()
@@ -356,11 +356,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp55 = temp53 == temp54;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1093592187 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1093592187.Invoke(null, temp53, temp54);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp53, temp54);
 			
 			// Overload with fewer parameters
-			static_1093592187.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_Button_op_Inequality()
@@ -370,11 +370,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp58 = temp56 != temp57;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1424325242 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1424325242.Invoke(null, temp56, temp57);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp56, temp57);
 			
 			// Overload with fewer parameters
-			static_1424325242.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_Dropdown_op_Implicit()
@@ -383,11 +383,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp60 = (bool)temp59;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> static_1455653207 = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
-			static_1455653207.Invoke(null, temp59);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
+			invoker.Invoke(null, temp59);
 			
 			// Overload with fewer parameters
-			static_1455653207.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_Dropdown_op_Equality()
@@ -397,11 +397,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp63 = temp61 == temp62;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1093592187 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1093592187.Invoke(null, temp61, temp62);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp61, temp62);
 			
 			// Overload with fewer parameters
-			static_1093592187.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_Dropdown_op_Inequality()
@@ -411,11 +411,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp66 = temp64 != temp65;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1424325242 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1424325242.Invoke(null, temp64, temp65);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp64, temp65);
 			
 			// Overload with fewer parameters
-			static_1424325242.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// The Graphic stubs bind to the same Object-typed operators, so their bodies match the
@@ -428,11 +428,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp68 = (bool)temp67;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> static_1455653207 = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
-			static_1455653207.Invoke(null, temp67);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
+			invoker.Invoke(null, temp67);
 			
 			// Overload with fewer parameters
-			static_1455653207.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_Graphic_op_Equality()
@@ -442,11 +442,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp71 = temp69 == temp70;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1093592187 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1093592187.Invoke(null, temp69, temp70);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp69, temp70);
 			
 			// Overload with fewer parameters
-			static_1093592187.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_Graphic_op_Inequality()
@@ -456,11 +456,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp74 = temp72 != temp73;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1424325242 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1424325242.Invoke(null, temp72, temp73);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp72, temp73);
 			
 			// Overload with fewer parameters
-			static_1424325242.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// The GraphicRaycaster stubs reference the same operators, with no member specific to
@@ -473,11 +473,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp76 = (bool)temp75;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> static_1455653207 = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
-			static_1455653207.Invoke(null, temp75);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
+			invoker.Invoke(null, temp75);
 			
 			// Overload with fewer parameters
-			static_1455653207.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_GraphicRaycaster_op_Equality()
@@ -487,11 +487,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp79 = temp77 == temp78;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1093592187 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1093592187.Invoke(null, temp77, temp78);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp77, temp78);
 			
 			// Overload with fewer parameters
-			static_1093592187.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_GraphicRaycaster_op_Inequality()
@@ -501,11 +501,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp82 = temp80 != temp81;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1424325242 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1424325242.Invoke(null, temp80, temp81);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp80, temp81);
 			
 			// Overload with fewer parameters
-			static_1424325242.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_Image_op_Implicit()
@@ -514,11 +514,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp84 = (bool)temp83;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> static_1455653207 = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
-			static_1455653207.Invoke(null, temp83);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
+			invoker.Invoke(null, temp83);
 			
 			// Overload with fewer parameters
-			static_1455653207.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_Image_op_Equality()
@@ -528,11 +528,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp87 = temp85 == temp86;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1093592187 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1093592187.Invoke(null, temp85, temp86);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp85, temp86);
 			
 			// Overload with fewer parameters
-			static_1093592187.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_Image_op_Inequality()
@@ -542,11 +542,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp90 = temp88 != temp89;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1424325242 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1424325242.Invoke(null, temp88, temp89);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp88, temp89);
 			
 			// Overload with fewer parameters
-			static_1424325242.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_InputField_op_Implicit()
@@ -555,11 +555,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp92 = (bool)temp91;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> static_1455653207 = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
-			static_1455653207.Invoke(null, temp91);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
+			invoker.Invoke(null, temp91);
 			
 			// Overload with fewer parameters
-			static_1455653207.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_InputField_op_Equality()
@@ -569,11 +569,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp95 = temp93 == temp94;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1093592187 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1093592187.Invoke(null, temp93, temp94);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp93, temp94);
 			
 			// Overload with fewer parameters
-			static_1093592187.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_InputField_op_Inequality()
@@ -583,11 +583,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp98 = temp96 != temp97;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1424325242 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1424325242.Invoke(null, temp96, temp97);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp96, temp97);
 			
 			// Overload with fewer parameters
-			static_1424325242.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// The AspectRatioFitter stubs keep the same three UnityEngine.Object operators through the
@@ -600,11 +600,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp100 = (bool)temp99;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> static_1455653207 = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
-			static_1455653207.Invoke(null, temp99);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
+			invoker.Invoke(null, temp99);
 			
 			// Overload with fewer parameters
-			static_1455653207.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_AspectRatioFitter_op_Equality()
@@ -614,11 +614,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp103 = temp101 == temp102;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1093592187 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1093592187.Invoke(null, temp101, temp102);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp101, temp102);
 			
 			// Overload with fewer parameters
-			static_1093592187.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_AspectRatioFitter_op_Inequality()
@@ -628,11 +628,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp106 = temp104 != temp105;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1424325242 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1424325242.Invoke(null, temp104, temp105);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp104, temp105);
 			
 			// Overload with fewer parameters
-			static_1424325242.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_CanvasScaler_op_Implicit()
@@ -641,11 +641,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp108 = (bool)temp107;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> static_1455653207 = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
-			static_1455653207.Invoke(null, temp107);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
+			invoker.Invoke(null, temp107);
 			
 			// Overload with fewer parameters
-			static_1455653207.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_CanvasScaler_op_Equality()
@@ -655,11 +655,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp111 = temp109 == temp110;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1093592187 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1093592187.Invoke(null, temp109, temp110);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp109, temp110);
 			
 			// Overload with fewer parameters
-			static_1093592187.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_CanvasScaler_op_Inequality()
@@ -669,11 +669,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp114 = temp112 != temp113;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1424325242 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1424325242.Invoke(null, temp112, temp113);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp112, temp113);
 			
 			// Overload with fewer parameters
-			static_1424325242.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_ContentSizeFitter_op_Implicit()
@@ -682,11 +682,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp116 = (bool)temp115;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> static_1455653207 = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
-			static_1455653207.Invoke(null, temp115);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
+			invoker.Invoke(null, temp115);
 			
 			// Overload with fewer parameters
-			static_1455653207.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_ContentSizeFitter_op_Equality()
@@ -696,11 +696,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp119 = temp117 == temp118;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1093592187 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1093592187.Invoke(null, temp117, temp118);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp117, temp118);
 			
 			// Overload with fewer parameters
-			static_1093592187.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_ContentSizeFitter_op_Inequality()
@@ -710,11 +710,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp122 = temp120 != temp121;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1424325242 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1424325242.Invoke(null, temp120, temp121);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp120, temp121);
 			
 			// Overload with fewer parameters
-			static_1424325242.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_GridLayoutGroup_op_Implicit()
@@ -723,11 +723,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp124 = (bool)temp123;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> static_1455653207 = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
-			static_1455653207.Invoke(null, temp123);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
+			invoker.Invoke(null, temp123);
 			
 			// Overload with fewer parameters
-			static_1455653207.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_GridLayoutGroup_op_Equality()
@@ -737,11 +737,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp127 = temp125 == temp126;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1093592187 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1093592187.Invoke(null, temp125, temp126);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp125, temp126);
 			
 			// Overload with fewer parameters
-			static_1093592187.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_GridLayoutGroup_op_Inequality()
@@ -751,11 +751,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp130 = temp128 != temp129;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1424325242 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1424325242.Invoke(null, temp128, temp129);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp128, temp129);
 			
 			// Overload with fewer parameters
-			static_1424325242.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_HorizontalLayoutGroup_op_Implicit()
@@ -764,11 +764,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp132 = (bool)temp131;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> static_1455653207 = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
-			static_1455653207.Invoke(null, temp131);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
+			invoker.Invoke(null, temp131);
 			
 			// Overload with fewer parameters
-			static_1455653207.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_HorizontalLayoutGroup_op_Equality()
@@ -778,11 +778,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp135 = temp133 == temp134;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1093592187 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1093592187.Invoke(null, temp133, temp134);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp133, temp134);
 			
 			// Overload with fewer parameters
-			static_1093592187.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_HorizontalLayoutGroup_op_Inequality()
@@ -792,11 +792,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp138 = temp136 != temp137;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1424325242 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1424325242.Invoke(null, temp136, temp137);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp136, temp137);
 			
 			// Overload with fewer parameters
-			static_1424325242.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// The HorizontalOrVerticalLayoutGroup stubs reference the same Object-typed operators as
@@ -809,11 +809,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp140 = (bool)temp139;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> static_1455653207 = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
-			static_1455653207.Invoke(null, temp139);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
+			invoker.Invoke(null, temp139);
 			
 			// Overload with fewer parameters
-			static_1455653207.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Equality()
@@ -823,11 +823,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp143 = temp141 == temp142;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1093592187 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1093592187.Invoke(null, temp141, temp142);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp141, temp142);
 			
 			// Overload with fewer parameters
-			static_1093592187.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Inequality()
@@ -837,11 +837,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp146 = temp144 != temp145;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1424325242 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1424325242.Invoke(null, temp144, temp145);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp144, temp145);
 			
 			// Overload with fewer parameters
-			static_1424325242.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// The LayoutElement stubs keep the truth test and equality with the same references as
@@ -854,11 +854,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp148 = (bool)temp147;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> static_1455653207 = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
-			static_1455653207.Invoke(null, temp147);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, System.Boolean>(null);
+			invoker.Invoke(null, temp147);
 			
 			// Overload with fewer parameters
-			static_1455653207.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Equality for LayoutElement reuses the two-Object invoker type already instantiated by
@@ -872,11 +872,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			object temp151 = temp149 == temp150;
 			
 			// Normal overload
-			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> static_1093592187 = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-			static_1093592187.Invoke(null, temp149, temp150);
+			Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean> invoker = new Unity.VisualScripting.StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+			invoker.Invoke(null, temp149, temp150);
 			
 			// Overload with fewer parameters
-			static_1093592187.Invoke(null);
+			invoker.Invoke(null);
 		}
     }
 }
