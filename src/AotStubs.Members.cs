@@ -30,7 +30,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The stub is named for ScriptGraphAsset, but it compares through UnityEngine.Object
             // because the operator is declared there. Typing the operands as the derived class
             // would still bind to this same operator.
-            var result42 = obj1 != obj2;
+            var result = obj1 != obj2;
             // Two operands and a bool result, in that order, match the operator's signature.
             // Reordering the type arguments would close a generic type the graph never asks for.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -45,7 +45,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             // This explicit cast binds to the bool conversion operator declared on
             // UnityEngine.Object, which the stub name refers to as op_Implicit.
-            bool result131 = (bool)obj1;
+            bool result = (bool)obj1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, obj1);
             invoker.Invoke(null);
@@ -55,7 +55,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
-            var result330 = obj1 == obj2;
+            var result = obj1 == obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -65,7 +65,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = default(UnityEngine.Object);
             UnityEngine.Object obj2 = default(UnityEngine.Object);
-            var result469 = obj1 != obj2;
+            var result = obj1 != obj2;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, obj1, obj2);
             invoker.Invoke(null);
@@ -96,7 +96,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Transform_parent()
         {
             UnityEngine.Transform obj = default(UnityEngine.Transform);
-            var result1 = obj.parent;
+            var result = obj.parent;
             // Both the getter and the setter are referenced, so a graph can read the parent and
             // assign it. A get-only stub would leave the setter open to stripping.
             obj.parent = default(UnityEngine.Transform);
@@ -148,7 +148,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // text is declared on TMP_Text, the base of TextMeshProUGUI, so the accessor is closed
             // over TMP_Text.
             TMPro.TMP_Text obj = default(TMPro.TMP_Text);
-            var result396 = obj.text;
+            var result = obj.text;
             obj.text = default(string);
             var accessor = new InstancePropertyAccessor<TMPro.TMP_Text, string>(null);
             accessor.GetValue(null);
@@ -158,7 +158,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Transform_position()
         {
             UnityEngine.Transform obj = default(UnityEngine.Transform);
-            var result477 = obj.position;
+            var result = obj.position;
             obj.position = default(UnityEngine.Vector3);
             var accessor = new InstancePropertyAccessor<UnityEngine.Transform, UnityEngine.Vector3>(null);
             accessor.GetValue(null);
@@ -177,7 +177,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_AudioSource_clip()
         {
             UnityEngine.AudioSource obj = default(UnityEngine.AudioSource);
-            var result604 = obj.clip;
+            var result = obj.clip;
             obj.clip = default(UnityEngine.AudioClip);
             var accessor = new InstancePropertyAccessor<UnityEngine.AudioSource, UnityEngine.AudioClip>(null);
             accessor.GetValue(null);
@@ -273,7 +273,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_RectTransform_position()
         {
             UnityEngine.Transform obj = default(UnityEngine.Transform);
-            var result546 = obj.position;
+            var result = obj.position;
             obj.position = default(UnityEngine.Vector3);
             var accessor = new InstancePropertyAccessor<UnityEngine.Transform, UnityEngine.Vector3>(null);
             accessor.GetValue(null);
@@ -297,7 +297,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Camera_aspect()
         {
             UnityEngine.Camera obj = default(UnityEngine.Camera);
-            var result586 = obj.aspect;
+            var result = obj.aspect;
             obj.aspect = default(float);
             var accessor = new InstancePropertyAccessor<UnityEngine.Camera, float>(null);
             accessor.GetValue(null);
@@ -347,7 +347,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // name is declared on UnityEngine.Object, so one accessor closed over Object serves
             // every derived type the graph uses.
             UnityEngine.Object obj = default(UnityEngine.Object);
-            var result923 = obj.name;
+            var result = obj.name;
             obj.name = default(string);
             var accessor = new InstancePropertyAccessor<UnityEngine.Object, string>(null);
             accessor.GetValue(null);
@@ -358,7 +358,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             string obj = default(string);
             // Length is read-only, so only the getter is referenced and no setter is called.
-            var result933 = obj.Length;
+            var result = obj.Length;
             new InstancePropertyAccessor<string, int>(null).GetValue(null);
         }
         [Preserve]
@@ -462,28 +462,28 @@ namespace Unity.VisualScripting.Generated.Aot
             var value = default(UnityEngine.Color);
             // grayscale is a get-only property on a struct. It goes through the non-generic
             // reflective property accessor with a boxed default Color.
-            var result1687 = value.grayscale;
+            var result = value.grayscale;
             new ReflectionPropertyAccessor(null).GetValue(default(UnityEngine.Color));
         }
         [Preserve]
         public static void UnityEngine_Color_linear()
         {
             var value = default(UnityEngine.Color);
-            var result1688 = value.linear;
+            var result = value.linear;
             new ReflectionPropertyAccessor(null).GetValue(default(UnityEngine.Color));
         }
         [Preserve]
         public static void UnityEngine_Color_gamma()
         {
             var value = default(UnityEngine.Color);
-            var result1689 = value.gamma;
+            var result = value.gamma;
             new ReflectionPropertyAccessor(null).GetValue(default(UnityEngine.Color));
         }
         [Preserve]
         public static void UnityEngine_Color_maxColorComponent()
         {
             var value = default(UnityEngine.Color);
-            var result1690 = value.maxColorComponent;
+            var result = value.maxColorComponent;
             new ReflectionPropertyAccessor(null).GetValue(default(UnityEngine.Color));
         }
         [Preserve]
@@ -491,74 +491,74 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // The static color properties share one StaticPropertyAccessor<Color> closure. Each
             // stub still reads its own property, so that particular getter is kept.
-            var result1170 = UnityEngine.Color.red;
+            var result = UnityEngine.Color.red;
             new StaticPropertyAccessor<UnityEngine.Color>(null).GetValue(null);
         }
         [Preserve]
         public static void UnityEngine_Color_green()
         {
-            var result1173 = UnityEngine.Color.green;
+            var result = UnityEngine.Color.green;
             new StaticPropertyAccessor<UnityEngine.Color>(null).GetValue(null);
         }
         [Preserve]
         public static void UnityEngine_Color_blue()
         {
-            var result1175 = UnityEngine.Color.blue;
+            var result = UnityEngine.Color.blue;
             new StaticPropertyAccessor<UnityEngine.Color>(null).GetValue(null);
         }
         [Preserve]
         public static void UnityEngine_Color_white()
         {
-            var result1177 = UnityEngine.Color.white;
+            var result = UnityEngine.Color.white;
             new StaticPropertyAccessor<UnityEngine.Color>(null).GetValue(null);
         }
         [Preserve]
         public static void UnityEngine_Color_black()
         {
-            var result1179 = UnityEngine.Color.black;
+            var result = UnityEngine.Color.black;
             new StaticPropertyAccessor<UnityEngine.Color>(null).GetValue(null);
         }
         [Preserve]
         public static void UnityEngine_Color_yellow()
         {
-            var result1181 = UnityEngine.Color.yellow;
+            var result = UnityEngine.Color.yellow;
             new StaticPropertyAccessor<UnityEngine.Color>(null).GetValue(null);
         }
         [Preserve]
         public static void UnityEngine_Color_cyan()
         {
-            var result1183 = UnityEngine.Color.cyan;
+            var result = UnityEngine.Color.cyan;
             new StaticPropertyAccessor<UnityEngine.Color>(null).GetValue(null);
         }
         [Preserve]
         public static void UnityEngine_Color_magenta()
         {
-            var result1185 = UnityEngine.Color.magenta;
+            var result = UnityEngine.Color.magenta;
             new StaticPropertyAccessor<UnityEngine.Color>(null).GetValue(null);
         }
         [Preserve]
         public static void UnityEngine_Color_gray()
         {
-            var result1187 = UnityEngine.Color.gray;
+            var result = UnityEngine.Color.gray;
             new StaticPropertyAccessor<UnityEngine.Color>(null).GetValue(null);
         }
         [Preserve]
         public static void UnityEngine_Color_grey()
         {
-            var result1189 = UnityEngine.Color.grey;
+            var result = UnityEngine.Color.grey;
             new StaticPropertyAccessor<UnityEngine.Color>(null).GetValue(null);
         }
         [Preserve]
         public static void UnityEngine_Color_clear()
         {
-            var result1065 = UnityEngine.Color.clear;
+            var result = UnityEngine.Color.clear;
             new StaticPropertyAccessor<UnityEngine.Color>(null).GetValue(null);
         }
         [Preserve]
         public static void UnityEngine_Time_deltaTime()
         {
             // deltaTime is read-only, so only the getter is referenced.
-            var result1364 = UnityEngine.Time.deltaTime;
+            var result = UnityEngine.Time.deltaTime;
             new StaticPropertyAccessor<float>(null).GetValue(null);
         }
         [Preserve]
@@ -567,7 +567,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // image is declared on Selectable, the base of Button, so the accessor is closed over
             // Selectable.
             UnityEngine.UI.Selectable obj = default(UnityEngine.UI.Selectable);
-            var result1116 = obj.image;
+            var result = obj.image;
             obj.image = default(UnityEngine.UI.Image);
             var accessor = new InstancePropertyAccessor<UnityEngine.UI.Selectable, UnityEngine.UI.Image>(null);
             accessor.GetValue(null);
@@ -579,7 +579,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // color is declared on Graphic, a base of Image, so the accessor is closed over
             // Graphic.
             UnityEngine.UI.Graphic obj = default(UnityEngine.UI.Graphic);
-            var result1133 = obj.color;
+            var result = obj.color;
             obj.color = default(UnityEngine.Color);
             var accessor = new InstancePropertyAccessor<UnityEngine.UI.Graphic, UnityEngine.Color>(null);
             accessor.GetValue(null);
@@ -598,7 +598,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_AudioClip_length()
         {
             UnityEngine.AudioClip obj = default(UnityEngine.AudioClip);
-            var result658 = obj.length;
+            var result = obj.length;
             new InstancePropertyAccessor<UnityEngine.AudioClip, float>(null).GetValue(null);
         }
         [Preserve]
@@ -633,7 +633,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // Cursor.visible is static, so the accessor has only the property type as a type
             // argument and takes a null target.
-            var result1101 = UnityEngine.Cursor.visible;
+            var result = UnityEngine.Cursor.visible;
             UnityEngine.Cursor.visible = default(bool);
             var accessor = new StaticPropertyAccessor<bool>(null);
             accessor.GetValue(null);
@@ -676,7 +676,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Transform_localScale()
         {
             UnityEngine.Transform obj = default(UnityEngine.Transform);
-            var result1231 = obj.localScale;
+            var result = obj.localScale;
             obj.localScale = default(UnityEngine.Vector3);
             var accessor = new InstancePropertyAccessor<UnityEngine.Transform, UnityEngine.Vector3>(null);
             accessor.GetValue(null);
@@ -686,7 +686,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Transform_childCount()
         {
             UnityEngine.Transform obj = default(UnityEngine.Transform);
-            var result1249 = obj.childCount;
+            var result = obj.childCount;
             // childCount is read-only, so only the getter is referenced.
             new InstancePropertyAccessor<UnityEngine.Transform, int>(null).GetValue(null);
         }

@@ -178,49 +178,49 @@ namespace Unity.VisualScripting.Generated.Aot
 	[Preserve]
 	public static void System_Collections_Generic_List_UnityEngine_GameObject_ctor()
 	{
-		var o = new System.Collections.Generic.List<UnityEngine.GameObject>();
+		new System.Collections.Generic.List<UnityEngine.GameObject>();
 
 	}
 
 	[Preserve]
 	public static void Unity_VisualScripting_AotList_ctor()
 	{
-		var o = new Unity.VisualScripting.AotList();
+		new Unity.VisualScripting.AotList();
 
 	}
 
 	[Preserve]
 	public static void System_Collections_Generic_List_UnityEngine_AudioClip_ctor()
 	{
-		var o = new System.Collections.Generic.List<UnityEngine.AudioClip>();
+		new System.Collections.Generic.List<UnityEngine.AudioClip>();
 
 	}
 
 	[Preserve]
 	public static void UnityEngine_GameObject_ctor()
 	{
-		var o = new UnityEngine.GameObject();
+		new UnityEngine.GameObject();
 
 	}
 
 	[Preserve]
 	public static void System_Collections_Generic_List_UnityEngine_Vector2_ctor()
 	{
-		var o = new System.Collections.Generic.List<UnityEngine.Vector2>();
+		new System.Collections.Generic.List<UnityEngine.Vector2>();
 
 	}
 
 	[Preserve]
 	public static void System_Collections_Generic_List_int_ctor()
 	{
-		var o = new System.Collections.Generic.List<int>();
+		new System.Collections.Generic.List<int>();
 
 	}
 
 	[Preserve]
 	public static void System_Collections_Generic_List_Unity_VisualScripting_AotList_ctor()
 	{
-		var o = new System.Collections.Generic.List<Unity.VisualScripting.AotList>();
+		new System.Collections.Generic.List<Unity.VisualScripting.AotList>();
 
 	}
 
